@@ -1,0 +1,77 @@
+using System;
+using System.Windows.Forms;
+using Renci.SshNet;
+
+namespace License_Tunnel
+{
+    class Tunnel
+    {
+        public static SshClient sshClient;
+        public string host = "ssh-gateway.example";
+        public static string login_text;
+        public ForwardedPortLocal forwardedPortLocal;
+
+        /// <summary>
+        /// Connects do SSH server
+        /// </summary>
+        public bool sshConnect(string login, string password)
+        {
+            login_text = login;
+            sshClient = new SshClient(host, login, password);
+            sshClient.KeepAliveInterval = TimeSpan.FromMilliseconds(50);
+            try
+            {
+                sshClient.Connect();
+                return true;
+            }
+            catch (Exception e)
+            {
+                sshClient.Disconnect();
+                sshClient.Dispose();
+                MessageBox.Show(e.Message, "Error!");
+                return false;
+            }
+        }
+        
+        public bool createTunnel(CheckedListBox appListBox)
+        {
+            if (appListBox.CheckedItems.Count == 0)
+            {
+                MessageBox.Show("Please select an application");
+                return false;
+            }
+            foreach (var item in appListBox.CheckedIndices)
+            {
+                foreach (WebHandling.license ln in WebHandling.lic)
+                {
+                    if (ln.description == appListBox.Items[Convert.ToInt32(item)].ToString())
+                    {
+                        for (int port = 0; port <= (ln.ports.Length - 1); port++)
+                        {
+                            try
+                            {
+                                forwardedPortLocal = new ForwardedPortLocal("127.0.0.1", Convert.ToUInt32(ln.ports[port]), ln.host, Convert.ToUInt32(ln.ports[port]));
+                                sshClient.AddForwardedPort(forwardedPortLocal);
+                                forwardedPortLocal.Start();
+                            }
+                            catch (System.Net.Sockets.SocketException e)
+                            {
+                                MessageBox.Show(e.ToString());
+                                return false;
+                            }
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+
+        public void stopTunnel()
+        {
+            foreach (ForwardedPort fp in sshClient.ForwardedPorts)
+            {
+                fp.Stop();
+            }
+        }
+    }
+}
