@@ -7,7 +7,7 @@ namespace License_Tunnel
     class Tunnel
     {
         public static SshClient sshClient;
-        public string host = "ssh-gateway.example";
+        public string host = System.Configuration.ConfigurationManager.AppSettings["gateway"];
         public static string login_text;
         public ForwardedPortLocal forwardedPortLocal;
 

@@ -56,8 +56,8 @@ namespace License_Tunnel
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
                     client.Headers.Add("user-agent", "License Tunnel");
                     client.Credentials = new System.Net.NetworkCredential("<SERVICE_USER>", "<SERVICE_PASSWORD>");
-                    lic_text = client.DownloadString("https://license-portal.example/?ot=lic_dostep&lic_dostep_cz=apinfo");
-                    lic_acces_text = client.DownloadString("https://license-portal.example/?ot=lic_dostep&lic_dostep_cz=tunel&peid="+Uri.EscapeDataString(Tunnel.login_text ?? ""));  
+                    lic_text = client.DownloadString(System.Configuration.ConfigurationManager.AppSettings["portal"] + "?ot=lic_dostep&lic_dostep_cz=apinfo");
+                    lic_acces_text = client.DownloadString(System.Configuration.ConfigurationManager.AppSettings["portal"] + "?ot=lic_dostep&lic_dostep_cz=tunel&peid="+Uri.EscapeDataString(Tunnel.login_text ?? ""));  
                 }
                 lic = JsonConvert.DeserializeObject<List<license>>(lic_text);
                 if (lic_acces_text.Length < 3)
@@ -94,7 +94,7 @@ namespace License_Tunnel
                     System.Net.ServicePointManager.Expect100Continue = true;
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
                     client.Headers.Add("user-agent", "License Tunnel");
-                    ver_text = client.DownloadString("http://updates.example/tech/license_tunnel/last.json");
+                    ver_text = client.DownloadString(System.Configuration.ConfigurationManager.AppSettings["update"]);
                 }
                 version = JsonConvert.DeserializeObject(ver_text);
             }
