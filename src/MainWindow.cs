@@ -35,9 +35,10 @@ namespace License_Tunnel
             WebHandling.pv = productVersion.Split('.');
             for (int i = 0; i < WebHandling.ver.Length && i < WebHandling.pv.Length; i++)
             {
-                if (int.Parse(WebHandling.ver[i]) != int.Parse(WebHandling.pv[i]))
+                int difference = int.Parse(WebHandling.ver[i]) - int.Parse(WebHandling.pv[i]);
+                if (difference != 0)
                 {
-                    return int.Parse(WebHandling.ver[i]) > int.Parse(WebHandling.pv[i]);
+                    return difference > 0;
                 }
             }
             return WebHandling.ver.Length > WebHandling.pv.Length;

@@ -32,6 +32,13 @@ namespace License_Tunnel
 
         void Click(string name) => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Button>(name), new object[] { EventArgs.Empty });
 
+        void LogIn(string login, string password)
+        {
+            Find<TextBox>("loginBox").Text = login;
+            Find<TextBox>("passwordBox").Text = password;
+            Click("loginButton");
+        }
+
         [Fact]
         public void VersionCheckReportsOnlyNewerVersion()
         {
@@ -52,9 +59,7 @@ namespace License_Tunnel
         [Fact]
         public void ListShowsOnlyLicensesOfLogin()
         {
-            Find<TextBox>("loginBox").Text = "tunneluser";
-            Find<TextBox>("passwordBox").Text = "tunnelpass";
-            Click("loginButton");
+            LogIn("tunneluser", "tunnelpass");
             Assert.Equal(new[] { "CAD Designer", "FEM Solver" }, Find<CheckedListBox>("appListBox").Items.Cast<string>());
             Assert.True(new Tunnel().sshConnect("noaccess", "noaccesspass"));
             CloseMessageBox();
@@ -64,9 +69,7 @@ namespace License_Tunnel
         [Fact]
         public void TunnelForwardsCheckedApplicationsUntilStopped()
         {
-            Find<TextBox>("loginBox").Text = "tunneluser";
-            Find<TextBox>("passwordBox").Text = "tunnelpass";
-            Click("loginButton");
+            LogIn("tunneluser", "tunnelpass");
             CheckedListBox list = Find<CheckedListBox>("appListBox");
             CloseMessageBox();
             Assert.False(new Tunnel().createTunnel(list));
