@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Renci.SshNet;
 
@@ -40,6 +41,7 @@ namespace License_Tunnel
                 MessageBox.Show("Please select an application");
                 return false;
             }
+            int portsBefore = sshClient.ForwardedPorts.Count();
             foreach (var item in appListBox.CheckedIndices)
             {
                 foreach (WebHandling.license ln in WebHandling.lic)
@@ -56,6 +58,11 @@ namespace License_Tunnel
                             }
                             catch (System.Net.Sockets.SocketException e)
                             {
+                                foreach (ForwardedPort fp in sshClient.ForwardedPorts.Skip(portsBefore).ToList())
+                                {
+                                    sshClient.RemoveForwardedPort(fp);
+                                    fp.Dispose();
+                                }
                                 MessageBox.Show(e.ToString());
                                 return false;
                             }
@@ -68,9 +75,11 @@ namespace License_Tunnel
 
         public void stopTunnel()
         {
-            foreach (ForwardedPort fp in sshClient.ForwardedPorts)
+            foreach (ForwardedPort fp in sshClient.ForwardedPorts.ToList())
             {
                 fp.Stop();
+                sshClient.RemoveForwardedPort(fp);
+                fp.Dispose();
             }
         }
     }
