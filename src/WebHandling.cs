@@ -68,7 +68,7 @@ namespace License_Tunnel
                 lic_acces = JsonConvert.DeserializeObject<List<license_acces>>(lic_acces_text);
                 return true;
             }
-            catch (System.Net.WebException e)
+            catch (System.Net.WebException)
             {
                 if (MessageBox.Show("There was a problem with connection to the server. Please check your internet connection and try again", "Connection Error.", MessageBoxButtons.RetryCancel)== DialogResult.Retry)
                 {
@@ -98,7 +98,7 @@ namespace License_Tunnel
                 }
                 version = JsonConvert.DeserializeObject(ver_text);
             }
-            catch (System.Net.WebException e)
+            catch (System.Net.WebException)
             {
                 if (MessageBox.Show("Error receiving version list from server. Server is down or file is not found. Check your internet connection and try again.", "Connection Error.", MessageBoxButtons.RetryCancel)== DialogResult.Retry)
                 {
