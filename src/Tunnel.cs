@@ -13,7 +13,7 @@ namespace License_Tunnel
         public ForwardedPortLocal forwardedPortLocal;
 
         /// <summary>
-        /// Connects do SSH server
+        /// Connects to SSH server
         /// </summary>
         public bool sshConnect(string login, string password)
         {
@@ -48,7 +48,7 @@ namespace License_Tunnel
                 {
                     if (ln.description == appListBox.Items[Convert.ToInt32(item)].ToString())
                     {
-                        for (int port = 0; port <= (ln.ports.Length - 1); port++)
+                        for (int port = 0; port < ln.ports.Length; port++)
                         {
                             try
                             {
